@@ -59,7 +59,6 @@ public class ReaderStub
     void Talk(TcpClient client)
     {
         NetworkStream stream = client.GetStream();
-        Mode = 0;
         DateTime nextPush = DateTime.Now;
         while (client.Connected)
         {
